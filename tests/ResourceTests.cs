@@ -1,0 +1,24 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using Xunit;
+using ZenleRen.Truekey.UI.Core.Resources;
+
+namespace Tests {
+    public class ResourceTests {
+        static void AllStringsPresent(Type type) {
+            var properties = type.GetProperties(BindingFlags.Public | BindingFlags.Static).Where(p => p.PropertyType == typeof(string)).ToList();
+            Assert.NotEmpty(properties);
+            foreach (var property in properties) {
+                Assert.False(string.IsNullOrEmpty((string)property.GetValue(null)), property.Name);
+            }
+        }
+
+        [Fact]
+        public void LocalizationReadsItsStrings() {
+            AllStringsPresent(typeof(Localization));
+            Assert.Equal("Log in", Localization.Btn_Login_Content);
+            Assert.Equal("No cameras were found.", Localization.Step1_Error_NO_CAMERAS_FOUND);
+        }
+    }
+}
