@@ -1,5 +1,7 @@
 using System;
+using ZenleRen.Truekey.UI.Core.Eula;
 using ZenleRen.Truekey.UI.Core.Resources;
+using ZenleRen.YAP.UI.Resources.PrivacyNotice;
 
 namespace Example {
     static class Program {
@@ -7,6 +9,9 @@ namespace Example {
             Console.WriteLine(Localization.MAIN_TITLE);
             Console.WriteLine(Localization.Btn_Login_Content);
             Console.WriteLine(Localization.Step1_Error_NO_CAMERAS_FOUND);
+            Console.WriteLine(Eula.Eula_Title);
+            Console.WriteLine(Eula.Eula_Body_Section_1_Title + ": " + Eula.Eula_Body_Section_1_Content);
+            Console.WriteLine(PrivacyNotice.PrivacyNotice_Title);
         }
     }
 }

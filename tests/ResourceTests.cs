@@ -2,7 +2,9 @@ using System;
 using System.Linq;
 using System.Reflection;
 using Xunit;
+using ZenleRen.Truekey.UI.Core.Eula;
 using ZenleRen.Truekey.UI.Core.Resources;
+using ZenleRen.YAP.UI.Resources.PrivacyNotice;
 
 namespace Tests {
     public class ResourceTests {
@@ -19,6 +21,20 @@ namespace Tests {
             AllStringsPresent(typeof(Localization));
             Assert.Equal("Log in", Localization.Btn_Login_Content);
             Assert.Equal("No cameras were found.", Localization.Step1_Error_NO_CAMERAS_FOUND);
+        }
+
+        [Fact]
+        public void EulaReadsItsStrings() {
+            AllStringsPresent(typeof(Eula));
+            Assert.Equal("End User License Agreement", Eula.Eula_Title);
+            Assert.Equal("Section 9.3", Eula.Eula_Body_Section_9_3_Title);
+        }
+
+        [Fact]
+        public void PrivacyNoticeReadsItsStrings() {
+            AllStringsPresent(typeof(PrivacyNotice));
+            Assert.Equal("Privacy Notice", PrivacyNotice.PrivacyNotice_Title);
+            Assert.Equal("Close", PrivacyNotice.PrivacyNotice_CloseButton);
         }
     }
 }
