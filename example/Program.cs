@@ -1,4 +1,5 @@
 using System;
+using ZenleRen.TrueKey.UI.Core.GFXResources.Properties;
 using ZenleRen.Truekey.UI.Core.Eula;
 using ZenleRen.Truekey.UI.Core.Resources;
 using ZenleRen.YAP.UI.Resources.PrivacyNotice;
@@ -12,6 +13,7 @@ namespace Example {
             Console.WriteLine(Eula.Eula_Title);
             Console.WriteLine(Eula.Eula_Body_Section_1_Title + ": " + Eula.Eula_Body_Section_1_Content);
             Console.WriteLine(PrivacyNotice.PrivacyNotice_Title);
+            Console.WriteLine("camera_icon: " + Resources.camera_icon.Width + "x" + Resources.camera_icon.Height);
         }
     }
 }

@@ -1,7 +1,9 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using Xunit;
+using ZenleRen.TrueKey.UI.Core.GFXResources.Properties;
 using ZenleRen.Truekey.UI.Core.Eula;
 using ZenleRen.Truekey.UI.Core.Resources;
 using ZenleRen.YAP.UI.Resources.PrivacyNotice;
@@ -35,6 +37,16 @@ namespace Tests {
             AllStringsPresent(typeof(PrivacyNotice));
             Assert.Equal("Privacy Notice", PrivacyNotice.PrivacyNotice_Title);
             Assert.Equal("Close", PrivacyNotice.PrivacyNotice_CloseButton);
+        }
+
+        [Fact]
+        public void GfxResourcesReadsItsBitmaps() {
+            var properties = typeof(Resources).GetProperties(BindingFlags.Public | BindingFlags.Static).Where(p => p.PropertyType == typeof(Bitmap)).ToList();
+            Assert.NotEmpty(properties);
+            foreach (var property in properties) {
+                var bitmap = (Bitmap)property.GetValue(null);
+                Assert.True(bitmap != null && bitmap.Width > 0 && bitmap.Height > 0, property.Name);
+            }
         }
     }
 }
