@@ -13,7 +13,8 @@ namespace Example {
             Console.WriteLine(Eula.Eula_Title);
             Console.WriteLine(Eula.Eula_Body_Section_1_Title + ": " + Eula.Eula_Body_Section_1_Content);
             Console.WriteLine(PrivacyNotice.PrivacyNotice_Title);
-            Console.WriteLine("camera_icon: " + Resources.camera_icon.Width + "x" + Resources.camera_icon.Height);
+            var cameraIcon = Resources.camera_icon;
+            Console.WriteLine("camera_icon: " + cameraIcon.Width + "x" + cameraIcon.Height);
         }
     }
 }
